@@ -1,0 +1,83 @@
+using UnityEngine;
+using StartApp;
+
+public class StartAppAdsManager : MonoBehaviour
+{
+
+    [SerializeField]
+    private StartAppWrapper.BannerType bannerType;
+
+    [SerializeField]
+    private StartAppWrapper.BannerPosition bannerPosition;
+
+    [SerializeField]
+    private bool ShowBannerOnStart;
+
+    private static StartAppAdsManager StartAppAdsManager_instance;
+
+
+    public static StartAppAdsManager Instance
+    {
+        get
+        {
+            if (StartAppAdsManager_instance == null)
+            {
+                // Needs a StartAppAdsManager in a loaded scene; with none, the next line fails on
+                // null.
+                StartAppAdsManager_instance = FindObjectOfType<StartAppAdsManager>();
+                DontDestroyOnLoad(StartAppAdsManager_instance.gameObject);
+            }
+            return StartAppAdsManager_instance;
+        }
+    }
+
+    void Awake()
+    {
+        if (StartAppAdsManager_instance == null)
+        {
+            StartAppAdsManager_instance = this;
+            DontDestroyOnLoad(gameObject);
+        }
+        else if (this != StartAppAdsManager_instance)
+        {
+            Destroy(gameObject);
+        }
+
+        StartAppWrapper.init();
+        StartAppWrapper.loadAd();
+    }
+
+    void Start()
+    {
+        if (ShowBannerOnStart)
+        {
+            ShowBanner();
+        }
+    }
+
+    void OnGUI()
+    {
+        // OnGUI runs at least once per frame, so this call repeats on every GUI pass.
+        StartAppWrapper.showSplash();
+    }
+
+
+    public void ShowInterstitial()
+    {
+        StartAppWrapper.showAd();
+        // Preloads the next full-screen ad so a later call has one ready.
+        StartAppWrapper.loadAd();
+    }
+
+
+    public void ShowBanner()
+    {
+        StartAppWrapper.addBanner(bannerType, bannerPosition);
+    }
+
+
+    public void HideBanner()
+    {
+        StartAppWrapper.removeBanner(bannerPosition);
+    }
+}
