@@ -15,6 +15,8 @@ public class StartAppAdsManager : MonoBehaviour
 
     private static StartAppAdsManager StartAppAdsManager_instance;
 
+    private bool splashShown;
+
 
     public static StartAppAdsManager Instance
     {
@@ -57,8 +59,12 @@ public class StartAppAdsManager : MonoBehaviour
 
     void OnGUI()
     {
-        // OnGUI runs at least once per frame, so this call repeats on every GUI pass.
-        StartAppWrapper.showSplash();
+        // OnGUI runs at least once per frame; the splash is asked for on the first pass only.
+        if (!splashShown)
+        {
+            splashShown = true;
+            StartAppWrapper.showSplash();
+        }
     }
 
 
