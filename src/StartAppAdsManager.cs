@@ -13,7 +13,7 @@ public class StartAppAdsManager : MonoBehaviour
     [SerializeField]
     private bool ShowBannerOnStart;
 
-    private static StartAppAdsManager StartAppAdsManager_instance;
+    private static StartAppAdsManager instance;
 
     private bool splashShown;
 
@@ -22,25 +22,25 @@ public class StartAppAdsManager : MonoBehaviour
     {
         get
         {
-            if (StartAppAdsManager_instance == null)
+            if (instance == null)
             {
                 // Needs a StartAppAdsManager in a loaded scene; with none, the next line fails on
                 // null.
-                StartAppAdsManager_instance = FindObjectOfType<StartAppAdsManager>();
-                DontDestroyOnLoad(StartAppAdsManager_instance.gameObject);
+                instance = FindObjectOfType<StartAppAdsManager>();
+                DontDestroyOnLoad(instance.gameObject);
             }
-            return StartAppAdsManager_instance;
+            return instance;
         }
     }
 
     void Awake()
     {
-        if (StartAppAdsManager_instance == null)
+        if (instance == null)
         {
-            StartAppAdsManager_instance = this;
+            instance = this;
             DontDestroyOnLoad(gameObject);
         }
-        else if (this != StartAppAdsManager_instance)
+        else if (this != instance)
         {
             Destroy(gameObject);
         }
